@@ -1,0 +1,14 @@
+using System;
+
+namespace Galsavel.Sinapsis.Core.Domain.IFF
+{
+    public class Ciudades<TIdentifier> : ISinapsisObject<Guid>   
+    {
+        public virtual TIdentifier CiudadesID { get; set; }
+        public virtual string CiudadesName { get; set; }
+        public virtual GeographicalState<TIdentifier> GeographicalState { get; set; }
+        //Identifier of an entity, if exists it should be issigned here.
+        public virtual Guid Identifier { get; set; }
+        public virtual bool IsActive { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Galsavel.Sinapsis.Core.Data
+{
+    public enum QueryType
+    {
+        ProductosOfertados,
+
+        ProductosNoOfertados,
+
+        ProductosOfertados_NoOfertados
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace Galsavel.Sinapsis.Core.Audit
+{
+    public enum App
+    {
+        SBSAdmin = 0,
+        SBSPublic,
+        SBSBackEnd
+    }
+}

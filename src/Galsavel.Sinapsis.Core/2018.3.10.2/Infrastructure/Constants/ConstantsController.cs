@@ -1,0 +1,42 @@
+namespace Galsavel.Sinapsis.Core.Data
+{
+    public enum AsuntoEmail
+    {
+        AsuntAdjudicacionMasiva,
+        AsuntoBiddingExport,
+        AsuntoCreacionProductos,
+        AsuntoGeneracionPlantillaAwardMassive,
+        AsuntoGeneracionPlantillaCreateProducts,
+        AsuntoGeneracionPlantillaOfertarProductos,
+        AsuntoGeneracionPlantillaOfertarProductosUpdate,
+        AsuntoGeneracionPlantillaProductosLicitacion,
+        AsuntoGeneracionPlantillaUpdateProducts,
+        AsuntoInvitacionProveedores,
+        AsuntoLicitiacionOfertada,
+        AsuntoProductoRehabilitado,
+        AsuntoProductosPurchaseOrder,
+        AsuntoUpdateProducts,
+        SupplierExtra,
+        AsuntoProductosCargados,
+        AsuntoSoporte,
+        AsuntoDocumentoContrato,
+        AsuntoGeneracionContratos,
+        AsuntoGeneracionReporteProductos,
+        AsuntoDocumentoOrdendeCompra,
+        AsuntoGeneracionPlantillaProductQualityMassive,
+        AsuntoProductQualityMassive,
+        AsuntoGeneracionPlantillaRehabilitateMassive,
+        AsuntoRehabilitacionMasiva,
+        AsuntoLicitacionRehabilitada,
+        AsuntoOrdenesdeCompra,
+        AsuntoHistoricalConsumption,
+        AsuntoPlantillaOrdenCompra,
+        AsuntoProductosEnviados,
+        AsuntoPlantillaEnviarProductosOC,
+        AsuntoOrdendeCompra,
+        AsuntoContrato,
+        AsuntoRechazoProducto,
+        AsuntoConflictoAdjudicarCantidadProducto,
+        ErrorRehabilitacionProductos
+    }
+}

@@ -1,0 +1,7 @@
+namespace Galsavel.Sinapsis.Core.Data
+{
+    public enum ContainersBlobStorage
+    {
+        exceluploads
+    }
+}

@@ -1,0 +1,11 @@
+namespace Galsavel.Sinapsis.Core.Data
+{
+    public enum DataTypeEPPPlus
+    {
+        Price,
+        Decimal,
+        Text,
+        Integer,
+        Date
+    }
+}

@@ -1,0 +1,11 @@
+namespace Galsavel.Sinapsis.Core.Data
+{
+    public enum DocumentType
+    {
+        Contrato = 0,
+        SolicitudCompra,
+        OrdenCompra,
+        ProductoSolicitudCompra,
+        ProductoContrato
+    }
+}

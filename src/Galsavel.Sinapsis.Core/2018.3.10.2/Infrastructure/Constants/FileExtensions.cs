@@ -1,0 +1,10 @@
+namespace Galsavel.Sinapsis.Core.Data
+{
+    public enum FileExtension
+    {
+        xlsx,
+        pdf,
+        txt,
+        docx
+    }
+}

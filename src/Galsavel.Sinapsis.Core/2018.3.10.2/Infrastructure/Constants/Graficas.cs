@@ -1,0 +1,12 @@
+namespace Galsavel.Sinapsis.Core.Data
+{
+    public enum GraficaDashboardAdmin
+    {
+        OfertasRealizadas,
+        OfertasPorCategoria,
+        OfertaPorEstado,
+        OrdenesCompraProveedor,
+        CategoriaProveedores
+    }
+
+}

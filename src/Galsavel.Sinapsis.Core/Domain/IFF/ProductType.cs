@@ -1,0 +1,28 @@
+using System;
+
+namespace Galsavel.Sinapsis.Core.Domain.IFF
+{
+    public class ProductType<TIdentifier> : ISinapsisObject<System.Guid>
+    {
+        /// <summary>
+        /// primary key
+        /// </summary>
+        public virtual TIdentifier ProductTypeID { get; set; }
+
+        /// <summary>
+        /// ProductType Name
+        /// </summary>
+        public virtual string ProductTypeName { get; set; }
+
+
+        /// <summary>
+        /// Unique identity of object
+        /// </summary>
+        public virtual System.Guid Identifier { get; set; }
+
+        /// <summary>
+        /// Is object valid in the context
+        /// </summary>
+        public virtual bool IsActive { get; set; }
+    }
+}
