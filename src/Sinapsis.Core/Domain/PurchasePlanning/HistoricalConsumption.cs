@@ -1,4 +1,3 @@
-using Galsavel.Sinapsis.Core.Domain.Product.CoreObjects;
 using Newtonsoft.Json;
 using System;
 

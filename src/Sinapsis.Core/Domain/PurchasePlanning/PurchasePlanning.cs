@@ -1,5 +1,4 @@
 using Galsavel.Sinapsis.Core.Domain.Product;
-using Galsavel.Sinapsis.Core.Domain.Product.CoreObjects;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using Galsavel.Sinapsis.Core.Domain.Contract;
 using Galsavel.Sinapsis.Core.Domain.Customer;
 using Galsavel.Sinapsis.Core.Domain.IFF;
 using Galsavel.Sinapsis.Core.Domain.Product;
-using Galsavel.Sinapsis.Core.Domain.Product.CoreObjects;
 using Galsavel.Sinapsis.Core.Domain.Supplier;
 using System;
 using System.Collections.Generic;

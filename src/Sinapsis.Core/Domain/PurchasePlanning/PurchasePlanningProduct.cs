@@ -1,4 +1,3 @@
-using Galsavel.Sinapsis.Core.Domain.Offer;
 using Galsavel.Sinapsis.Core.Domain.Product;
 using System;
 

@@ -1,5 +1,4 @@
 using Galsavel.Sinapsis.Core.Domain.IFF;
-using Galsavel.Sinapsis.Core.Domain.Offer;
 using Galsavel.Sinapsis.Core.Domain.Product;
 using Newtonsoft.Json;
 using System;

@@ -2,7 +2,6 @@ using System;
 using Galsavel.Standard.Data;
 using System.Data;
 using System.Data.SqlClient;
-using Galsavel.Standard.Domain;
 using Microsoft.Azure.KeyVault;
 using Microsoft.IdentityModel.Clients.ActiveDirectory;
 using Microsoft.SqlServer.Management.AlwaysEncrypted.AzureKeyVaultProvider;

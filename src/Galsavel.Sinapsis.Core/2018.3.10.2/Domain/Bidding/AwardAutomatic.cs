@@ -1,4 +1,3 @@
-using Galsavel.Standard.Domain;
 using System;
 using System.ComponentModel.DataAnnotations;
 

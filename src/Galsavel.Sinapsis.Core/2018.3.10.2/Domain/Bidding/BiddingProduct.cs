@@ -1,4 +1,3 @@
-using Galsavel.Standard.Domain;
 using System;
 
 namespace Galsavel.Sinapsis.Core.Domain.Bidding

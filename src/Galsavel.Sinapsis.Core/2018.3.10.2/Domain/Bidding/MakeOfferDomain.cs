@@ -1,5 +1,3 @@
-using Galsavel.Sinapsis.Core.Domain.Domain;
-using Galsavel.Standard.Domain;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Galsavel.Sinapsis.Core.Resources;
 using System;
 
 namespace Galsavel.Sinapsis.Core.Data

@@ -1,5 +1,4 @@
 using System;
-using Galsavel.Sinapsis.Core.Resources;
 
 namespace Galsavel.Sinapsis.Core.Data
 {
