@@ -30,9 +30,10 @@ namespace Galsavel.Sinapsis.Core.Tests
             Assert.Equal("Orden de compra", TransformAuditData.GetEntity(Entity.PurchaseOrder));
             Assert.Equal("Eliminar", TransformAuditData.GetAction(Action.Delete));
             Assert.Equal("Carga Masiva", TransformAuditData.GetFact(Fact.FxMassive));
+            Assert.Equal("Sugerencia de Podium", TransformAuditData.GetFact(Fact.FxSuggestPodium));
 
             Assert.Equal("", TransformAuditData.GetEntity(Entity.AuditEntity));
-            Assert.Equal("", TransformAuditData.GetFact(Fact.FxSuggestPodium));
+            Assert.Equal("", TransformAuditData.GetFact(Fact.None));
             Assert.Equal("", TransformAuditData.GetApp((App)99));
             Assert.Equal("", TransformAuditData.GetAction((Action)99));
         }

@@ -71,7 +71,7 @@ namespace Galsavel.Sinapsis.Core.Tests
             {
                 SqlCommand command = data.AddFilter(Options(false, null), new SqlCommand());
 
-                Assert.Equal(new Dictionary<string, object> { { "@Page", 2 }, { "@Size", 25 }, { "@SortDirection", "default" }, { "@SortColumn", "ASC" } }, Parameters(command));
+                Assert.Equal(new Dictionary<string, object> { { "@Page", 2 }, { "@Size", 25 }, { "@SortDirection", "ASC" }, { "@SortColumn", "default" } }, Parameters(command));
             }
         }
 

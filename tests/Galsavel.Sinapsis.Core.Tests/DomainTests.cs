@@ -40,6 +40,13 @@ namespace Galsavel.Sinapsis.Core.Tests
         }
 
         [Fact]
+        public void EachNewCompanyAndContactGetsItsOwnIdentifier()
+        {
+            Assert.NotEqual(new Company<Guid>().Identifier, new Company<Guid>().Identifier);
+            Assert.NotEqual(new CompanyContact<Guid>().Identifier, new CompanyContact<Guid>().Identifier);
+        }
+
+        [Fact]
         public void HistoricalConsumptionJsonLeavesOutItsID()
         {
             string json = JsonConvert.SerializeObject(new HistoricalConsumption<int> { HistoricalConsumptionID = 7, ProductSKU = "SKU-1" });

@@ -8,7 +8,7 @@ namespace Galsavel.Sinapsis.Core.Domain.Company
     {
         public Company()
         {
-            Identifier = new System.Guid();
+            Identifier = System.Guid.NewGuid();
         }
         /// <summary>
         /// primary key

@@ -7,7 +7,7 @@ namespace Galsavel.Sinapsis.Core.Domain.Company
     {
         public CompanyContact()
         {
-            Identifier = new System.Guid();
+            Identifier = System.Guid.NewGuid();
         }
         /// <summary>
         /// primary key

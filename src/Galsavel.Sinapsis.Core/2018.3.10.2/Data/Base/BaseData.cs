@@ -117,10 +117,12 @@ namespace Galsavel.Sinapsis.Core.Data
 
         protected void SetCompanySessionVariable(SqlConnection sqlConnection)
         {
-            SqlCommand sqlSessionCodeVariable = new SqlCommand("EXEC sp_set_session_context N'CompanyID', @CompanyID", sqlConnection);
-            sqlSessionCodeVariable.CommandType = CommandType.Text;
-            sqlSessionCodeVariable.Parameters.Add(new SqlParameter("@CompanyID", SqlDbType.VarChar, 36) { Value = this.CompanyID.ToString() });
-            sqlSessionCodeVariable.ExecuteNonQuery();
+            using (SqlCommand sqlSessionCodeVariable = new SqlCommand("EXEC sp_set_session_context N'CompanyID', @CompanyID", sqlConnection))
+            {
+                sqlSessionCodeVariable.CommandType = CommandType.Text;
+                sqlSessionCodeVariable.Parameters.Add(new SqlParameter("@CompanyID", SqlDbType.VarChar, 36) { Value = this.CompanyID.ToString() });
+                sqlSessionCodeVariable.ExecuteNonQuery();
+            }
         }
 
         public void Close()
@@ -137,6 +139,8 @@ namespace Galsavel.Sinapsis.Core.Data
         {
             SqlConnectionStringBuilder connBuilder = new SqlConnectionStringBuilder(_strConn);
             connBuilder.ColumnEncryptionSetting = SqlConnectionColumnEncryptionSetting.Enabled;
+            _strConn = connBuilder.ConnectionString;
+            _conn.ConnectionString = _strConn;
 
             InitializeAzureKeyVaultProvider();
         }
@@ -194,14 +198,14 @@ namespace Galsavel.Sinapsis.Core.Data
             SqlParameter sortDirectionParam = new SqlParameter
             {
                 ParameterName = "@SortDirection",
-                Value = gridOptions.Sorts != null ? gridOptions.Sorts[0].OrderBy.ToString() : "default",
+                Value = gridOptions.Sorts != null ? gridOptions.Sorts[0].OrderBy.ToString() : "ASC",
             };
             command.Parameters.Add(sortDirectionParam);
 
             SqlParameter sortColumn = new SqlParameter
             {
                 ParameterName = "@SortColumn",
-                Value = gridOptions.Sorts != null ? gridOptions.Sorts[0].Field : "ASC",
+                Value = gridOptions.Sorts != null ? gridOptions.Sorts[0].Field : "default",
             };
             command.Parameters.Add(sortColumn);
 

@@ -352,6 +352,9 @@ namespace Galsavel.Sinapsis.Core.Audit
                 case Fact.FxTemplate:
                     factName = "Plantillas";
                     break;
+                case Fact.FxSuggestPodium:
+                    factName = "Sugerencia de Podium";
+                    break;
             }
             return factName;
         }
