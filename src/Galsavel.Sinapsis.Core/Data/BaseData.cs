@@ -217,8 +217,7 @@ namespace Galsavel.Sinapsis.Core.Data
         {
             foreach (string _columna in gridOptions.GridColumns)
             {
-                Filter filter = null;
-                filter = gridOptions.Filters.Where(ft => ft.FilterDetail.Field.Equals(_columna)).FirstOrDefault();
+                Filter filter = gridOptions.Filters.Where(ft => ft.FilterDetail.Field.Equals(_columna)).FirstOrDefault();
                 if (filter != null)
                 {
                     SqlParameter FilterParam = new SqlParameter();

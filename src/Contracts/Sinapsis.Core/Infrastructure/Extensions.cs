@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.Data.SqlTypes;
 
 namespace Galsavel.Sinapsis.Core.Infrastructure
 {
@@ -19,8 +18,7 @@ namespace Galsavel.Sinapsis.Core.Infrastructure
         {
             try
             {
-                SqlGuid x = reader.GetSqlGuid(reader.GetOrdinal(Column));
-                return x.Value;
+                return reader.GetSqlGuid(reader.GetOrdinal(Column)).Value;
 
             }
             catch
@@ -39,8 +37,7 @@ namespace Galsavel.Sinapsis.Core.Infrastructure
         {
             try
             {
-                SqlInt32 x = reader.GetSqlInt32(reader.GetOrdinal(Column));
-                return x.Value;
+                return reader.GetSqlInt32(reader.GetOrdinal(Column)).Value;
             }
             catch
             {
@@ -58,8 +55,7 @@ namespace Galsavel.Sinapsis.Core.Infrastructure
         {
             try
             {
-                SqlDouble x = reader.GetSqlDouble(reader.GetOrdinal(Column));
-                return x.Value;
+                return reader.GetSqlDouble(reader.GetOrdinal(Column)).Value;
             }
             catch
             {
@@ -76,8 +72,7 @@ namespace Galsavel.Sinapsis.Core.Infrastructure
         {
             try
             {
-                SqlDecimal x = reader.GetSqlDecimal(reader.GetOrdinal(Column));
-                return x.Value;
+                return reader.GetSqlDecimal(reader.GetOrdinal(Column)).Value;
             }
             catch
             {
@@ -94,8 +89,7 @@ namespace Galsavel.Sinapsis.Core.Infrastructure
         {
             try
             {
-                SqlMoney x = reader.GetSqlMoney(reader.GetOrdinal(Column));
-                return x.Value;
+                return reader.GetSqlMoney(reader.GetOrdinal(Column)).Value;
             }
             catch
             {
@@ -113,8 +107,7 @@ namespace Galsavel.Sinapsis.Core.Infrastructure
             try
             {
 
-                SqlString x = reader.GetSqlString(reader.GetOrdinal(Column));
-                return x.Value;
+                return reader.GetSqlString(reader.GetOrdinal(Column)).Value;
             }
             catch
             {
@@ -132,8 +125,7 @@ namespace Galsavel.Sinapsis.Core.Infrastructure
         {
             try
             {
-                SqlBoolean x = reader.GetSqlBoolean(reader.GetOrdinal(Column));
-                return x.Value;
+                return reader.GetSqlBoolean(reader.GetOrdinal(Column)).Value;
 
             }
             catch
@@ -152,12 +144,7 @@ namespace Galsavel.Sinapsis.Core.Infrastructure
         {
             try
             {
-                SqlDateTime x = reader.GetSqlDateTime(reader.GetOrdinal(Column));
-       
-                    return x.Value;
-                
-                
-
+                return reader.GetSqlDateTime(reader.GetOrdinal(Column)).Value;
             }
             catch
             {
